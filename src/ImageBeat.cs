@@ -67,11 +67,11 @@ public class ImageBeat : MonoBehaviour
     {
       if (index < beatRange)
       {
-        rectImage.anchoredPosition += new Vector2(0, speed);
+        rectImage.anchoredPosition += new Vector2(speed, 0);
       }
       else
       {
-        rectImage.anchoredPosition += new Vector2(0, -1.0f * speed);
+        rectImage.anchoredPosition += new Vector2(-1.0f * speed, 0);
       }
 
       index++;
