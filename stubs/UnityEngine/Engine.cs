@@ -164,6 +164,18 @@ namespace UnityEngine
                                rect.y * Screen.height + (local.y / halfHeight + 1) * 0.5f * pixelHeight,
                                local.z);
         }
+
+        public Vector3 ScreenToWorldPoint(Vector3 screen)
+        {
+            float pixelWidth = rect.width * Screen.width;
+            float pixelHeight = rect.height * Screen.height;
+            float halfHeight = orthographicSize;
+            float halfWidth = halfHeight * pixelWidth / pixelHeight;
+            var local = new Vector3(((screen.x - rect.x * Screen.width) / pixelWidth * 2 - 1) * halfWidth,
+                                    ((screen.y - rect.y * Screen.height) / pixelHeight * 2 - 1) * halfHeight,
+                                    screen.z);
+            return transform.rotation * local + transform.position;
+        }
     }
 
     public class Canvas : Behaviour
