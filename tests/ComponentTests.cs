@@ -188,6 +188,24 @@ public class ComponentTests : Scene
     }
 
     [Fact]
+    public void ImageUtilsNamesTheImageAndSizesItToTheSprite()
+    {
+        var go = new GameObject("icon");
+        go.SetActive(false);
+        Image image = go.AddComponent<Image>();
+        image.enabled = false;
+        image.sprite = Sprite.Create(new Texture2D(64, 64), new Rect(0, 0, 30, 20), new Vector2(0.5f, 0.5f));
+        image.sprite.name = "coin";
+        ImageUtils utils = go.AddComponent<ImageUtils>();
+        go.SetActive(true);
+        Assert.Equal("coin", utils.imageName);
+
+        Tick();
+        Assert.Equal(new Vector2(30, 20), image.rectTransform.sizeDelta);
+        Assert.True(image.enabled);
+    }
+
+    [Fact]
     public void UnderlineFillsARowOfUnderscoresAndListensForClicks()
     {
         var label = new GameObject("label");

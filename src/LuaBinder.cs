@@ -1,0 +1,27 @@
+using System;
+using UnityEngine;
+using LuaInterface;
+
+public static class LuaBinder
+{
+	public static void Bind(LuaState L)
+	{
+		L.BeginModule(null);
+		BaseWrap.Register(L);
+		SceneModelObjIdWrap.Register(L);
+		L.BeginModule("EazyTools");
+		L.BeginModule("SoundManager");
+		EazyTools_SoundManager_SoundManagerWrap.Register(L);
+		L.EndModule();
+		L.EndModule();
+		L.BeginModule("PathologicalGames");
+		PathologicalGames_PrefabPoolWrap.Register(L);
+		L.EndModule();
+		L.BeginModule("HedgehogTeam");
+		L.BeginModule("EasyTouch");
+		HedgehogTeam_EasyTouch_GestureWrap.Register(L);
+		L.EndModule();
+		L.EndModule();
+		L.EndModule();
+	}
+}
