@@ -4,6 +4,7 @@ using System;
 using System.IO;
 using LuaInterface;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 public static class Program
@@ -16,13 +17,21 @@ public static class Program
         label.SetActive(false);
         label.AddComponent<Text>().text = "Hello";
         label.AddComponent<TextUtils>().strkey = "hello_key";
+        var buttonObject = new GameObject("OkButton");
+        buttonObject.AddComponent<RectTransform>();
+        UIButton button = buttonObject.AddComponent<UIButton>();
 
         var lua = new LuaState();
         LuaBinder.Bind(lua);
         lua.DoFile(script);
-        lua.GetFunction("Main").Call();
+        lua.GetFunction("Main").Call(button);
 
         label.SetActive(true);
+        var pointer = new PointerEventData(null);
+        button.OnPointerEnter(pointer);
+        button.OnPointerDown(pointer);
+        Engine.Tick(1f / 60);
+        button.OnPointerUp(pointer);
         for (int frame = 0; frame < 3; frame++)
             Engine.Tick(1f / 60);
         lua.Dispose();

@@ -1,5 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using LuaInterface;
+
+/// <summary>
+/// Builds a delegate that runs func, with self as its first argument when self is given.
+/// </summary>
+public delegate Delegate DelegateCreate(LuaFunction func, LuaTable self);
 
 public partial class DelegateFactory
 {
@@ -250,4 +258,70 @@ public partial class DelegateFactory
 	private static Action<Spine.Slot> actionSlot;
 
 	private static Comparison<Spine.Slot> comparisonSlot;
+
+	/// <summary>
+	/// Registers one creator for each delegate type that the fields above name, in dict and with
+	/// DelegateTraits of that type.
+	/// </summary>
+	public static void Register()
+	{
+		dict.Clear();
+		foreach (FieldInfo field in typeof(DelegateFactory).GetFields(BindingFlags.NonPublic | BindingFlags.Static))
+		{
+			Type type = field.FieldType;
+			if (!typeof(Delegate).IsAssignableFrom(type) || dict.ContainsKey(type))
+				continue;
+			DelegateCreate create = (func, self) => LuaCall.Create(type, func, self);
+			dict[type] = create;
+			typeof(DelegateTraits<>).MakeGenericType(type).GetMethod("Init").Invoke(null, new object[] { create });
+		}
+	}
+
+	/// <summary>
+	/// The target of every delegate made here: one generic method per arity, with or without a
+	/// result, bound to the delegate type's own signature.
+	/// </summary>
+	private class LuaCall : LuaDelegate
+	{
+		private LuaCall(LuaFunction func, LuaTable self) : base(func, self)
+		{
+		}
+
+		public static Delegate Create(Type type, LuaFunction func, LuaTable self)
+		{
+			MethodInfo invoke = type.GetMethod("Invoke");
+			List<Type> types = invoke.GetParameters().Select(p => p.ParameterType).ToList();
+			bool hasResult = invoke.ReturnType != typeof(void);
+			if (hasResult)
+				types.Add(invoke.ReturnType);
+			MethodInfo target = typeof(LuaCall).GetMethod((hasResult ? "Func" : "Action") + (types.Count - (hasResult ? 1 : 0)));
+			if (types.Count > 0)
+				target = target.MakeGenericMethod(types.ToArray());
+			return Delegate.CreateDelegate(type, new LuaCall(func, self), target);
+		}
+
+		private object Call(params object[] args)
+		{
+			object[] results = self == null ? func.Call(args) : func.Call(new object[] { self }.Concat(args).ToArray());
+			return results.Length > 0 ? results[0] : null;
+		}
+
+		private static R To<R>(object o)
+		{
+			if (o == null)
+				return default(R);
+			if (o is R r)
+				return r;
+			return typeof(R).IsEnum ? (R)Enum.ToObject(typeof(R), Convert.ToInt32(o)) : (R)Convert.ChangeType(o, typeof(R));
+		}
+
+		public void Action0() { Call(); }
+		public void Action1<T1>(T1 a) { Call(a); }
+		public void Action2<T1, T2>(T1 a, T2 b) { Call(a, b); }
+		public void Action3<T1, T2, T3>(T1 a, T2 b, T3 c) { Call(a, b, c); }
+		public R Func0<R>() { return To<R>(Call()); }
+		public R Func1<T1, R>(T1 a) { return To<R>(Call(a)); }
+		public R Func2<T1, T2, R>(T1 a, T2 b) { return To<R>(Call(a, b)); }
+		public R Func3<T1, T2, T3, R>(T1 a, T2 b, T3 c) { return To<R>(Call(a, b, c)); }
+	}
 }

@@ -9,6 +9,7 @@ public static class LuaBinder
 		L.BeginModule(null);
 		BaseWrap.Register(L);
 		SceneModelObjIdWrap.Register(L);
+		UIButtonWrap.Register(L);
 		L.BeginModule("EazyTools");
 		L.BeginModule("SoundManager");
 		EazyTools_SoundManager_SoundManagerWrap.Register(L);
@@ -19,9 +20,11 @@ public static class LuaBinder
 		L.EndModule();
 		L.BeginModule("HedgehogTeam");
 		L.BeginModule("EasyTouch");
+		HedgehogTeam_EasyTouch_EasyTouchWrap.Register(L);
 		HedgehogTeam_EasyTouch_GestureWrap.Register(L);
 		L.EndModule();
 		L.EndModule();
 		L.EndModule();
+		DelegateFactory.Init();
 	}
 }

@@ -24,7 +24,7 @@ namespace LuaInterface
 
         public void Dispose()
         {
-            if (reference != 0 && LuaState.Get(state.lua.Handle) == state)
+            if (reference != 0 && !state.closed)
                 state.lua.Unref(LuaRegistry.Index, reference);
             reference = 0;
         }
@@ -75,6 +75,8 @@ namespace LuaInterface
         // A protected call: an error in Lua comes back as a LuaException.
         public object[] Call(params object[] args)
         {
+            if (state.closed)
+                throw new LuaException("the Lua state is closed");
             Lua l = state.lua;
             args = args ?? new object[0];
             state.FlushDisposals();

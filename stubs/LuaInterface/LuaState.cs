@@ -99,6 +99,10 @@ return ERR, wrap, newclass, setmetatable({}, { __mode = 'v' })
             SetFunction("__tostring", ToLua.op_ToString);
             SetFunction("__eq", ObjectEquals);
             lua.Pop(1);
+            BeginClass(typeof(EventObject), null);
+            RegFunction("__add", EventObject.Add);
+            RegFunction("__sub", EventObject.Sub);
+            EndClass();
         }
 
         public static LuaState Get(IntPtr L)
@@ -232,8 +236,11 @@ return ERR, wrap, newclass, setmetatable({}, { __mode = 'v' })
             delayed.Clear();
         }
 
+        internal bool closed;
+
         public void Dispose()
         {
+            closed = true;
             if (main == this)
                 main = null;
             states.Remove(lua.Handle);
