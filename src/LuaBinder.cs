@@ -8,6 +8,7 @@ public static class LuaBinder
 	{
 		L.BeginModule(null);
 		BaseWrap.Register(L);
+		LuaFuncUtilWrap.Register(L);
 		SceneModelObjIdWrap.Register(L);
 		UIButtonWrap.Register(L);
 		L.BeginModule("EazyTools");

@@ -230,6 +230,13 @@ namespace UnityEngine.UI
         public delegate char OnValidateInput(string text, int charIndex, char addedChar);
     }
 
+    public class GridLayoutGroup : UIBehaviour
+    {
+        public Vector2 cellSize { get; set; } = new Vector2(100, 100);
+        public Vector2 spacing { get; set; }
+        public int constraintCount { get; set; } = 2;
+    }
+
     public class ContentSizeFitter : UIBehaviour
     {
     }
