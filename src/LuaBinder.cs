@@ -10,6 +10,8 @@ public static class LuaBinder
 		BaseWrap.Register(L);
 		LuaFuncUtilWrap.Register(L);
 		SceneModelObjIdWrap.Register(L);
+		TEPHPClientWrap.Register(L);
+		TEPHPRequestWrap.Register(L);
 		UIButtonWrap.Register(L);
 		L.BeginModule("EazyTools");
 		L.BeginModule("SoundManager");
