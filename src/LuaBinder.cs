@@ -12,6 +12,7 @@ public static class LuaBinder
 		SceneModelObjIdWrap.Register(L);
 		TEPHPClientWrap.Register(L);
 		TEPHPRequestWrap.Register(L);
+		ThirdPluginMgrWrap.Register(L);
 		UIButtonWrap.Register(L);
 		L.BeginModule("EazyTools");
 		L.BeginModule("SoundManager");
