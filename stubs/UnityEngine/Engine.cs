@@ -10,7 +10,6 @@ namespace UnityEngine
     {
         public static float deltaTime { get; internal set; }
         public static float time { get; internal set; }
-        public static int frameCount { get; internal set; }
         public static float timeScale { get; set; } = 1f;
     }
 
@@ -73,7 +72,6 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None = 0,
         Tab = 9,
         RightShift = 303,
         LeftShift = 304,
@@ -219,12 +217,10 @@ namespace UnityEngine
     public class Sprite : Object
     {
         public Rect rect { get; private set; }
-        public Vector2 pivot { get; private set; }
-        public Texture2D texture { get; private set; }
 
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
         {
-            return new Sprite { texture = texture, rect = rect, pivot = new Vector2(pivot.x * rect.width, pivot.y * rect.height) };
+            return new Sprite { rect = rect };
         }
     }
 
