@@ -52,7 +52,7 @@ public class StrUtils
             shortAry[i] = short.Parse(sary[i]);
           }
         }
-        buf.Remove(0, (_left_index + 2));
+        buf.Remove(0, Mathf.Min(_left_index + 2, buf.Length));
       }
 
       return shortAry;
@@ -170,7 +170,7 @@ public class StrUtils
       string subStr = ss.Trim();
       List<float> floatList2 = getFloatAry3(subStr);
       _res.Add(floatList2);
-      buf.Remove(0, (ss.Length + 1));
+      buf.Remove(0, Mathf.Min(ss.Length + 1, buf.Length));
     }
 
     return _res;

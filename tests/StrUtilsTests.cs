@@ -7,6 +7,7 @@ public class StrUtilsTests
     public void ListParsersHandleTheirEmptyBranches()
     {
         Assert.Equal(new short[] { 1, 2, 3 }, StrUtils.getShortAry("\"1,2,3\",4"));
+        Assert.Equal(new short[] { 1, 2, 3 }, StrUtils.getShortAry("\"1,2,3\""));
         Assert.Null(StrUtils.getShortAry("1,\"2\""));
         Assert.Null(StrUtils.getShortAry(null));
         Assert.Equal(new[] { 3, 4, 5 }, StrUtils.getIntAry2("3|4|5,9"));
@@ -21,6 +22,7 @@ public class StrUtilsTests
         Assert.Equal(3, lists.Count);
         Assert.Empty(lists[1]);
         Assert.Equal(new List<float> { 3f }, lists[2]);
+        Assert.Equal(new List<List<float>> { new List<float> { 1f, 2f } }, StrUtils.getFloatListList("1|2"));
         Assert.Empty(StrUtils.getStringList("0"));
         Assert.Equal(new List<string> { " 0 " }, StrUtils.getStringList(" 0 "));
         Assert.Empty(StrUtils.getStringList2(" 0 "));
