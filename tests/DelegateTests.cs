@@ -71,6 +71,7 @@ public class DelegateTests : LuaScene
     [Fact]
     public void EasyTouchEventsTakeLuaHandlersWithPlusAndMinus()
     {
+        new GameObject("EasyTouch").AddComponent<EasyTouch>();
         Run(@"local ET = HedgehogTeam.EasyTouch.EasyTouch
             ET.SetSwipeTolerance(5)
             swipes = 0

@@ -249,6 +249,13 @@ namespace HedgehogTeam.EasyTouch
             }
         }
 
+        // The EasyTouch placed in the scene is the instance; one is made only when there is none.
+        private void Awake()
+        {
+            if (_instance == null)
+                _instance = this;
+        }
+
         private void Update()
         {
             Touch[] touches = Input.touches;
