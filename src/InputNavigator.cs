@@ -22,10 +22,10 @@ public class InputNavigator : MonoBehaviour,ISelectHandler,IDeselectHandler{
             Selectable next = null;
 
             if (Input.GetKey (KeyCode.LeftShift) || Input.GetKey (KeyCode.RightShift)) {
-                // Shift+Tab moves up, falling back to the last selected object at the top.
+                // Shift+Tab moves up, staying on the current field at the top.
                 next = system.currentSelectedGameObject.GetComponent<Selectable>().FindSelectableOnUp();
                 if(next == null )
-                    next = system.lastSelectedGameObject.GetComponent<Selectable>();
+                    next = system.currentSelectedGameObject.GetComponent<Selectable>();
             }else{
                 // Tab moves down, wrapping to the first selected object at the bottom.
                 next = system.currentSelectedGameObject.GetComponent<Selectable>().FindSelectableOnDown();

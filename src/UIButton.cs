@@ -83,13 +83,14 @@ public class UIButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
         oldRectTran = transform.GetComponent<RectTransform>();
         oldSize = oldRectTran.sizeDelta;
         oldAnchorPos = oldRectTran.anchoredPosition;
+        oldPostion = transform.localPosition;
     }
 
     public void OnPointerDown(PointerEventData eventData)
     {
-        // Without one of these Lua handlers isClick stays false, so pointer up neither animates
-        // nor fires a click.
-        if (onLuaClick != null || onLuaPointerDown!=null || onLuaRelease!=null)
+        // Without onClick or one of these Lua handlers isClick stays false, so pointer up neither
+        // animates nor fires a click.
+        if (onLuaClick != null || onClick != null || onLuaPointerDown!=null || onLuaRelease!=null)
         {
             isClick = true;
             PressButton();       
@@ -230,7 +231,7 @@ public class UIButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
     {
         isClick = false;
         isEnter = false;
-        transform.DOScale(Vector3.one, 0.05f);
+        transform.DOScale(oldScale, 0.05f);
         if (buttonClickAnchor != TextAnchor.MiddleCenter)
         {
             transform.DOLocalMove(oldPostion, 0.05f);

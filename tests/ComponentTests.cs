@@ -75,6 +75,7 @@ public class ComponentTests : Scene
         Assert.Equal("middle", Navigate("top", KeyCode.Tab));
         Assert.Equal("middle", Navigate("bottom", KeyCode.Tab, KeyCode.LeftShift));
         Assert.Equal("top", Navigate("bottom", KeyCode.Tab));
+        Assert.Equal("top", Navigate("top", KeyCode.Tab, KeyCode.LeftShift));
     }
 
     private string Navigate(string from, params KeyCode[] keys)

@@ -60,6 +60,30 @@ public class DelegateTests : LuaScene
         end", button);
         Press(button);
         Assert.Same(button.gameObject, Run("function run() return clickedBy end")[0]);
+
+        UIButton plain = NewButton();
+        GameObject clicked = null;
+        plain.onClick = go => clicked = go;
+        Press(plain);
+        Assert.Same(plain.gameObject, clicked);
+    }
+
+    [Fact]
+    public void UIButtonReturnsToItsRefreshedRestScaleAndPosition()
+    {
+        UIButton button = NewButton();
+        Run("function run(button) button:addLuaClick(function() end) end", button);
+        button.buttonClickAnchor = TextAnchor.MiddleRight;
+        button.transform.localScale = new Vector3(2, 2, 1);
+        button.transform.localPosition = new Vector3(50, 0, 0);
+        button.OnFreshRectData();
+        Press(button);
+        Tick(5);
+        Assert.Equal(new Vector3(50, 0, 0), button.transform.localPosition);
+
+        button.ButtonRest();
+        Tick(5);
+        Assert.Equal(new Vector3(2, 2, 1), button.transform.localScale);
     }
 
     private static void Touch(TouchPhase phase, float x)

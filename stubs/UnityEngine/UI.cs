@@ -97,7 +97,6 @@ namespace UnityEngine.EventSystems
         public static EventSystem current { get; set; }
 
         public GameObject firstSelectedGameObject { get; set; }
-        public GameObject lastSelectedGameObject { get; private set; }
 
         public GameObject currentSelectedGameObject
         {
@@ -118,7 +117,6 @@ namespace UnityEngine.EventSystems
                 foreach (IDeselectHandler handler in this.selected.GetComponents<IDeselectHandler>())
                     handler.OnDeselect(pointer);
             }
-            lastSelectedGameObject = this.selected;
             this.selected = selected;
             if (selected != null)
             {
