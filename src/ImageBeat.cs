@@ -40,6 +40,7 @@ public class ImageBeat : MonoBehaviour
   IEnumerator playY()
   {
     rectImage.anchoredPosition = Vector3.zero;
+    index = 0;
     while (true)
     {
       if (index < beatRange)

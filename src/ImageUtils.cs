@@ -8,13 +8,13 @@ public class ImageUtils : MonoBehaviour
   public string imageName;
 
   /// <summary>
-  /// Fills imageName from the sprite name only when the field is null. ExecuteInEditMode makes this
+  /// Fills imageName from the sprite name only when the field is empty. ExecuteInEditMode makes this
   /// run in the editor too.
   /// </summary>
   void Awake()
   {
     Image _image = (Image)transform.GetComponent(typeof(Image));
-    if (imageName == null)
+    if (string.IsNullOrEmpty(imageName))
     {
       imageName = _image.sprite.name;
     }

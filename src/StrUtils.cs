@@ -239,9 +239,9 @@ public class StrUtils
   {
     if (strLen(objStr) > len)
     {
-      // Tries prefixes of 50 or more characters and returns the first whose byte length reaches
-      // len. If none does, the full string is returned.
-      for (int i = 50; i < objStr.Length; i++)
+      // Returns the shortest prefix whose byte length reaches len. If none does, the full string
+      // is returned.
+      for (int i = 0; i < objStr.Length; i++)
       {
         string nstr = objStr.Substring(0, i);
         if (strLen(nstr) >= len)
