@@ -14,31 +14,31 @@ public class PathologicalGames_PrefabPoolWrap
 		// System.Object is given as the base type, so Lua sees no PrefabPool members other than
 		// those registered below.
 		L.BeginClass(typeof(PathologicalGames.PrefabPool), typeof(System.Object), null);
-		L.RegFunction("CreatePrefabPool", new LuaCSFunction(CreatePrefabPool));
-		L.RegFunction("SpawnNew", new LuaCSFunction(SpawnNew));
-		L.RegFunction("Contains", new LuaCSFunction(Contains));
-		L.RegFunction("New", new LuaCSFunction(_CreatePathologicalGames_PrefabPool));
-		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
-		L.RegVar("prefab", new LuaCSFunction(get_prefab), new LuaCSFunction(set_prefab));
-		L.RegVar("preloadAmount", new LuaCSFunction(get_preloadAmount), new LuaCSFunction(set_preloadAmount));
-		L.RegVar("preloadTime", new LuaCSFunction(get_preloadTime), new LuaCSFunction(set_preloadTime));
-		L.RegVar("preloadFrames", new LuaCSFunction(get_preloadFrames), new LuaCSFunction(set_preloadFrames));
-		L.RegVar("preloadDelay", new LuaCSFunction(get_preloadDelay), new LuaCSFunction(set_preloadDelay));
-		L.RegVar("limitInstances", new LuaCSFunction(get_limitInstances), new LuaCSFunction(set_limitInstances));
-		L.RegVar("limitAmount", new LuaCSFunction(get_limitAmount), new LuaCSFunction(set_limitAmount));
-		L.RegVar("limitFIFO", new LuaCSFunction(get_limitFIFO), new LuaCSFunction(set_limitFIFO));
-		L.RegVar("cullDespawned", new LuaCSFunction(get_cullDespawned), new LuaCSFunction(set_cullDespawned));
-		L.RegVar("cullAbove", new LuaCSFunction(get_cullAbove), new LuaCSFunction(set_cullAbove));
-		L.RegVar("cullDelay", new LuaCSFunction(get_cullDelay), new LuaCSFunction(set_cullDelay));
-		L.RegVar("cullMaxPerPass", new LuaCSFunction(get_cullMaxPerPass), new LuaCSFunction(set_cullMaxPerPass));
-		L.RegVar("_logMessages", new LuaCSFunction(get__logMessages), new LuaCSFunction(set__logMessages));
-		L.RegVar("spawnPool", new LuaCSFunction(get_spawnPool), new LuaCSFunction(set_spawnPool));
+		L.RegFunction("CreatePrefabPool", CreatePrefabPool);
+		L.RegFunction("SpawnNew", SpawnNew);
+		L.RegFunction("Contains", Contains);
+		L.RegFunction("New", _CreatePathologicalGames_PrefabPool);
+		L.RegFunction("__tostring", ToLua.op_ToString);
+		L.RegVar("prefab", get_prefab, set_prefab);
+		L.RegVar("preloadAmount", get_preloadAmount, set_preloadAmount);
+		L.RegVar("preloadTime", get_preloadTime, set_preloadTime);
+		L.RegVar("preloadFrames", get_preloadFrames, set_preloadFrames);
+		L.RegVar("preloadDelay", get_preloadDelay, set_preloadDelay);
+		L.RegVar("limitInstances", get_limitInstances, set_limitInstances);
+		L.RegVar("limitAmount", get_limitAmount, set_limitAmount);
+		L.RegVar("limitFIFO", get_limitFIFO, set_limitFIFO);
+		L.RegVar("cullDespawned", get_cullDespawned, set_cullDespawned);
+		L.RegVar("cullAbove", get_cullAbove, set_cullAbove);
+		L.RegVar("cullDelay", get_cullDelay, set_cullDelay);
+		L.RegVar("cullMaxPerPass", get_cullMaxPerPass, set_cullMaxPerPass);
+		L.RegVar("_logMessages", get__logMessages, set__logMessages);
+		L.RegVar("spawnPool", get_spawnPool, set_spawnPool);
 		// These four are registered with a null setter, so they are read-only in Lua and assigning
 		// to them raises a Lua error.
-		L.RegVar("logMessages", new LuaCSFunction(get_logMessages), null);
-		L.RegVar("spawned", new LuaCSFunction(get_spawned), null);
-		L.RegVar("despawned", new LuaCSFunction(get_despawned), null);
-		L.RegVar("totalCount", new LuaCSFunction(get_totalCount), null);
+		L.RegVar("logMessages", get_logMessages, null);
+		L.RegVar("spawned", get_spawned, null);
+		L.RegVar("despawned", get_despawned, null);
+		L.RegVar("totalCount", get_totalCount, null);
 		L.EndClass();
 	}
 

@@ -5,10 +5,10 @@ public class SceneModelObjIdWrap
 		// Registers SceneModelObjId with MonoBehaviour as its base, so inherited members resolve
 		// through the base class table.
 		L.BeginClass(typeof(SceneModelObjId), typeof(UnityEngine.MonoBehaviour), null);
-		L.RegFunction("__eq", (LuaInterface.LuaCSFunction)op_Equality);
-		L.RegFunction("__tostring", (LuaInterface.LuaCSFunction)LuaInterface.ToLua.op_ToString);
-		L.RegVar("objId", (LuaInterface.LuaCSFunction)get_objId, (LuaInterface.LuaCSFunction)set_objId);
-		L.RegVar("buildingId", (LuaInterface.LuaCSFunction)get_buildingId, (LuaInterface.LuaCSFunction)set_buildingId);
+		L.RegFunction("__eq", op_Equality);
+		L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
+		L.RegVar("objId", get_objId, set_objId);
+		L.RegVar("buildingId", get_buildingId, set_buildingId);
 		L.EndClass();
 	}
 

@@ -43,8 +43,8 @@ public class UIButtonWrap
 			// The count includes the button itself, so a script must call this with colon syntax
 			// and no other arguments.
 			ToLua.CheckArgsCount(L, 1);
-			UIButton uIButton = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
-			uIButton.OnFreshRectData();
+			UIButton button = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
+			button.OnFreshRectData();
 			return 0;
 		}
 		catch (Exception e)
@@ -61,9 +61,9 @@ public class UIButtonWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UIButton uIButton = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
+			UIButton button = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
 			UnityEngine.EventSystems.PointerEventData eventData = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
-			uIButton.OnPointerDown(eventData);
+			button.OnPointerDown(eventData);
 			return 0;
 		}
 		catch (Exception e)
@@ -78,9 +78,9 @@ public class UIButtonWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UIButton uIButton = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
+			UIButton button = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
 			UnityEngine.EventSystems.PointerEventData eventData = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
-			uIButton.OnPointerEnter(eventData);
+			button.OnPointerEnter(eventData);
 			return 0;
 		}
 		catch (Exception e)
@@ -95,9 +95,9 @@ public class UIButtonWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UIButton uIButton = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
+			UIButton button = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
 			UnityEngine.EventSystems.PointerEventData eventData = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
-			uIButton.OnPointerExit(eventData);
+			button.OnPointerExit(eventData);
 			return 0;
 		}
 		catch (Exception e)
@@ -112,11 +112,11 @@ public class UIButtonWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UIButton uIButton = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
+			UIButton button = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
 			// The function is passed through as given; keeping or releasing the reference is up to
 			// UIButton.
 			LuaFunction luaFunc = ToLua.CheckLuaFunction(L, 2);
-			uIButton.addLuaClick(luaFunc);
+			button.addLuaClick(luaFunc);
 			return 0;
 		}
 		catch (Exception e)
@@ -131,9 +131,9 @@ public class UIButtonWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UIButton uIButton = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
+			UIButton button = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
 			LuaFunction luaFunc = ToLua.CheckLuaFunction(L, 2);
-			uIButton.addLuaPointerDown(luaFunc);
+			button.addLuaPointerDown(luaFunc);
 			return 0;
 		}
 		catch (Exception e)
@@ -148,9 +148,9 @@ public class UIButtonWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UIButton uIButton = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
+			UIButton button = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
 			LuaFunction luaFunc = ToLua.CheckLuaFunction(L, 2);
-			uIButton.addLuaRelease(luaFunc);
+			button.addLuaRelease(luaFunc);
 			return 0;
 		}
 		catch (Exception e)
@@ -165,9 +165,9 @@ public class UIButtonWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UIButton uIButton = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
+			UIButton button = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
 			LuaFunction luaFunc = ToLua.CheckLuaFunction(L, 2);
-			uIButton.addLuaEnter(luaFunc);
+			button.addLuaEnter(luaFunc);
 			return 0;
 		}
 		catch (Exception e)
@@ -182,9 +182,9 @@ public class UIButtonWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UIButton uIButton = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
+			UIButton button = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
 			LuaFunction luaFunc = ToLua.CheckLuaFunction(L, 2);
-			uIButton.addLuaExit(luaFunc);
+			button.addLuaExit(luaFunc);
 			return 0;
 		}
 		catch (Exception e)
@@ -199,9 +199,9 @@ public class UIButtonWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UIButton uIButton = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
+			UIButton button = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
 			UnityEngine.EventSystems.PointerEventData eventData = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
-			uIButton.OnPointerUp(eventData);
+			button.OnPointerUp(eventData);
 			return 0;
 		}
 		catch (Exception e)
@@ -216,8 +216,8 @@ public class UIButtonWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			UIButton uIButton = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
-			uIButton.ButtonRest();
+			UIButton button = (UIButton)ToLua.CheckObject<UIButton>(L, 1);
+			button.ButtonRest();
 			return 0;
 		}
 		catch (Exception e)
@@ -256,8 +256,8 @@ public class UIButtonWrap
 			// ToObject does not check the type. A nil receiver leaves toObject null, and the catch
 			// turns that into an "attempt to index" message instead of the raw exception text.
 			toObject = ToLua.ToObject(L, 1);
-			UIButton uIButton = (UIButton)toObject;
-			UnityEngine.TextAnchor textAnchor = uIButton.buttonClickAnchor;
+			UIButton button = (UIButton)toObject;
+			UnityEngine.TextAnchor textAnchor = button.buttonClickAnchor;
 			// Pushes the enum as a TextAnchor value, and returns 1 because one result is left on
 			// the stack.
 			ToLua.Push(L, textAnchor);
@@ -276,8 +276,8 @@ public class UIButtonWrap
 		try
 		{
 			toObject = ToLua.ToObject(L, 1);
-			UIButton uIButton = (UIButton)toObject;
-			UnityEngine.Vector3 vector = uIButton.buttonScale;
+			UIButton button = (UIButton)toObject;
+			UnityEngine.Vector3 vector = button.buttonScale;
 			ToLua.Push(L, vector);
 			return 1;
 		}
@@ -294,8 +294,8 @@ public class UIButtonWrap
 		try
 		{
 			toObject = ToLua.ToObject(L, 1);
-			UIButton uIButton = (UIButton)toObject;
-			UIButton.VoidDelegate voidDelegate = uIButton.onClick;
+			UIButton button = (UIButton)toObject;
+			UIButton.VoidDelegate voidDelegate = button.onClick;
 			ToLua.Push(L, voidDelegate);
 			return 1;
 		}
@@ -312,10 +312,10 @@ public class UIButtonWrap
 		try
 		{
 			toObject = ToLua.ToObject(L, 1);
-			UIButton uIButton = (UIButton)toObject;
+			UIButton button = (UIButton)toObject;
 			// CheckObject raises a Lua error if the value is not a TextAnchor.
 			UnityEngine.TextAnchor buttonClickAnchor = (UnityEngine.TextAnchor)ToLua.CheckObject(L, 2, typeof(UnityEngine.TextAnchor));
-			uIButton.buttonClickAnchor = buttonClickAnchor;
+			button.buttonClickAnchor = buttonClickAnchor;
 			return 0;
 		}
 		catch (Exception e)
@@ -331,10 +331,10 @@ public class UIButtonWrap
 		try
 		{
 			toObject = ToLua.ToObject(L, 1);
-			UIButton uIButton = (UIButton)toObject;
+			UIButton button = (UIButton)toObject;
 			// Converts a Lua Vector3 value to a struct, so the button receives a copy.
 			UnityEngine.Vector3 buttonScale = ToLua.ToVector3(L, 2);
-			uIButton.buttonScale = buttonScale;
+			button.buttonScale = buttonScale;
 			return 0;
 		}
 		catch (Exception e)
@@ -350,7 +350,7 @@ public class UIButtonWrap
 		try
 		{
 			toObject = ToLua.ToObject(L, 1);
-			UIButton uIButton = (UIButton)toObject;
+			UIButton button = (UIButton)toObject;
 			// Stays null only if the non-function branch yields null.
 			UIButton.VoidDelegate onClick = null;
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 2);
@@ -366,7 +366,7 @@ public class UIButtonWrap
 				onClick = (UIButton.VoidDelegate)DelegateTraits<UIButton.VoidDelegate>.Create(func);
 			}
 			// Assigning replaces the existing handler; it is not added alongside it.
-			uIButton.onClick = onClick;
+			button.onClick = onClick;
 			return 0;
 		}
 		catch (Exception e)
@@ -382,10 +382,10 @@ public class UIButtonWrap
 		{
 			// The number of arguments decides the form: with one argument the function is called
 			// plainly; with two, the table is bound as the function's self.
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			LuaFunction luafunc = ToLua.CheckLuaFunction(L, 1);
 			Delegate value;
-			if (num == 1)
+			if (count == 1)
 			{
 				value = DelegateTraits<UIButton.VoidDelegate>.Create(luafunc);
 				ToLua.Push(L, value);
