@@ -50,17 +50,17 @@ public class UGUIBoxCollider : MonoBehaviour
 
   bool InNeedUpdateColliderBox()
   {
-    bool flag = false;
+    bool changed = false;
     if (rectSize != rectTransform.rect.size)
     {
-      flag = true;
+      changed = true;
       rectSize = rectTransform.rect.size;
     }
     if (rectPivot != rectTransform.pivot)
     {
-      flag = true;
+      changed = true;
       rectPivot = rectTransform.pivot;
     }
-    return flag;
+    return changed;
   }
 }

@@ -38,7 +38,7 @@ public class UIButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
     //按钮之前的scale
     private Vector3 oldScale = Vector3.zero;
     //按钮之前的位置
-    private Vector3 oldPostion = Vector3.zero;
+    private Vector3 oldPosition = Vector3.zero;
     private Vector3 oldAnchorPos = Vector2.zero;
 
     void OnEnable()
@@ -58,7 +58,7 @@ public class UIButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
             // interrupted press is not taken as the rest position.
             oldRectTran.anchoredPosition = oldAnchorPos;
             transform.localScale = oldScale;
-            oldPostion = transform.localPosition;
+            oldPosition = transform.localPosition;
         }
         else
         {
@@ -83,7 +83,7 @@ public class UIButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
         oldRectTran = transform.GetComponent<RectTransform>();
         oldSize = oldRectTran.sizeDelta;
         oldAnchorPos = oldRectTran.anchoredPosition;
-        oldPostion = transform.localPosition;
+        oldPosition = transform.localPosition;
     }
 
     public void OnPointerDown(PointerEventData eventData)
@@ -181,13 +181,13 @@ public class UIButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
             transform.DOScale(buttonScale, 0.05f);
             if (buttonClickAnchor != TextAnchor.MiddleCenter)
             {
-                int toolX = (int)(buttonClickAnchor) % 3;
-                int toolY = (int)(buttonClickAnchor) / 3;
-                // Anchor index 0-8 runs left to right, then top to bottom, so toolX is the column
-                // and toolY the row. Y is negated because row 0 is the top. For example, width
-                // 200, scale 0.9 and MiddleRight give an x offset of 1*200*0.1/2 = 10, which keeps
-                // the right edge in place when the pivot is centred.
-                transform.DOLocalMove(oldPostion + new Vector3((toolX - 1) * oldSize.x * (1 - buttonScale.x) / 2, -1 * (toolY - 1) * oldSize.y * (1 - buttonScale.y) / 2, 0), 0.05f);
+                int column = (int)(buttonClickAnchor) % 3;
+                int row = (int)(buttonClickAnchor) / 3;
+                // Anchor index 0-8 runs left to right, then top to bottom, three to a row. Y is
+                // negated because row 0 is the top. For example, width 200, scale 0.9 and
+                // MiddleRight give an x offset of 1*200*0.1/2 = 10, which keeps the right edge in
+                // place when the pivot is centred.
+                transform.DOLocalMove(oldPosition + new Vector3((column - 1) * oldSize.x * (1 - buttonScale.x) / 2, -1 * (row - 1) * oldSize.y * (1 - buttonScale.y) / 2, 0), 0.05f);
             }
             if (onLuaPointerDown!=null)
             {
@@ -213,7 +213,7 @@ public class UIButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
             transform.DOScale(oldScale, 0.05f);
             if (buttonClickAnchor != TextAnchor.MiddleCenter)
             {
-                transform.DOLocalMove(oldPostion, 0.05f);
+                transform.DOLocalMove(oldPosition, 0.05f);
             }
             isEnter = false;
             if (onLuaRelease!=null)
@@ -234,7 +234,7 @@ public class UIButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
         transform.DOScale(oldScale, 0.05f);
         if (buttonClickAnchor != TextAnchor.MiddleCenter)
         {
-            transform.DOLocalMove(oldPostion, 0.05f);
+            transform.DOLocalMove(oldPosition, 0.05f);
         }
     }
 }

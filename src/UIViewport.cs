@@ -27,11 +27,11 @@ public class UIViewport : MonoBehaviour
         if (RectClip.gameObject.activeInHierarchy)
         {
     
-                Vector2 Vector = RectClip.GetComponent<RectTransform>().sizeDelta;
+                Vector2 clipSize = RectClip.GetComponent<RectTransform>().sizeDelta;
             
             // The corners assume a centred pivot.
-            Vector3 m_leftTop = new Vector3(-Vector.x / 2, Vector.y / 2, 0);
-            Vector3 m_rightBottom = new Vector3(Vector.x / 2, -Vector.y / 2, 0);
+            Vector3 m_leftTop = new Vector3(-clipSize.x / 2, clipSize.y / 2, 0);
+            Vector3 m_rightBottom = new Vector3(clipSize.x / 2, -clipSize.y / 2, 0);
 
             Vector3 pos_leftTop = sourceCamera.WorldToScreenPoint(RectClip.TransformPoint(m_leftTop));
             Vector3 pos_rightBottom = sourceCamera.WorldToScreenPoint(RectClip.TransformPoint(m_rightBottom));
@@ -45,7 +45,7 @@ public class UIViewport : MonoBehaviour
             fullSize = sourceCamera.orthographicSize;
             // Scaling by the height fraction keeps world units per pixel equal to the source
             // camera: size 5 and height 0.5 give 2.5.
-            float size = fullSize * ((float)fullRect.height);
+            float size = fullSize * fullRect.height;
                 if (fullRect != mCam.rect) mCam.rect = fullRect;
             if (mCam.orthographicSize != size) mCam.orthographicSize = size;
 				mCam.enabled = true;
