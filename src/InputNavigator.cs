@@ -36,8 +36,6 @@ public class InputNavigator : MonoBehaviour,ISelectHandler,IDeselectHandler{
 
 
             if (next != null) {
-                InputField inputfield = next.GetComponent<InputField>(); 
-
                 system.SetSelectedGameObject(next.gameObject ,new BaseEventData(system));
             }else
             {

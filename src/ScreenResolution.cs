@@ -74,9 +74,9 @@ public class ScreenResolution {
     /// A ratio of at most 1.4 counts as tablet: 2048x1536 gives 1.33, while 1920x1080 gives 1.78.
     /// Until this is called, every Ipad method returns its input unchanged.
     /// </summary>
-    public  static void isIpad(float swith,float sheight)
+    public  static void isIpad(float swidth,float sheight)
     {
-        if ((swith / sheight) > 1.4f)
+        if ((swidth / sheight) > 1.4f)
         {
             bIpad = false;
           

@@ -30,7 +30,7 @@ public class StrUtils
         buf.Remove(0, 1);
         return null;
       }
-      int _left_index = buf.IndexOf("\"", buf.IndexOf("\"") + 1);
+      int _close_quote_index = buf.IndexOf("\"", buf.IndexOf("\"") + 1);
       if (buf.IndexOf("\"") == -1)
       {
         s = buf;
@@ -39,7 +39,7 @@ public class StrUtils
 
       else
       {
-        s = buf.Substring(buf.IndexOf("\"") + 1, _left_index - buf.IndexOf("\"") - 1);
+        s = buf.Substring(buf.IndexOf("\"") + 1, _close_quote_index - buf.IndexOf("\"") - 1);
 
         string[] sary = s.Split(new Char[] { ',' });
         int count = sary.Length;
@@ -52,7 +52,7 @@ public class StrUtils
             shortAry[i] = short.Parse(sary[i]);
           }
         }
-        buf.Remove(0, Mathf.Min(_left_index + 2, buf.Length));
+        buf.Remove(0, Mathf.Min(_close_quote_index + 2, buf.Length));
       }
 
       return shortAry;
@@ -74,7 +74,7 @@ public class StrUtils
     if (_comma_index == 0)
     {
       buf.Remove(0, _comma_index + 1);
-      return intAry = new int[0];
+      return new int[0];
     }
     string str;
     if (_comma_index == -1 && buf.Length > 0)
@@ -218,7 +218,7 @@ public class StrUtils
     // Returns the trimmed text before the first indexStr. If indexStr is absent, IndexOf gives -1
     // and Substring throws.
     int index = objStr.IndexOf(indexStr);
-    return objStr = objStr.Substring(0, index).Trim();
+    return objStr.Substring(0, index).Trim();
   }
 
   //最后一个"-"
@@ -232,7 +232,7 @@ public class StrUtils
     // If indexStr is absent, index is -1 and the whole trimmed string is returned. For example,
     // "a-b-c" gives "c".
     int index = objStr.LastIndexOf(indexStr);
-    return objStr = objStr.Substring(index + 1, (objStr.Length - index - 1)).Trim();
+    return objStr.Substring(index + 1, (objStr.Length - index - 1)).Trim();
   }
 
   public static string subStrLen(string objStr, int len)
@@ -253,13 +253,13 @@ public class StrUtils
     return objStr;
   }
 
-  public static string getRoleDes(string des, int flag = 2)
+  public static string getRoleDes(string des, int index = 2)
   {
     StringBuilder sb = new StringBuilder();
-    // Returns the '|' field at zero-based index flag, so the default 2 gives the third field. It
+    // Returns the '|' field at the zero-based index, so the default 2 gives the third field. It
     // throws when there are fewer fields.
-    string[] _mojors = des.Split(new Char[] { '|' });
-    sb.Append(_mojors[flag]);
+    string[] _fields = des.Split(new Char[] { '|' });
+    sb.Append(_fields[index]);
     return sb.ToString();
   }
 
@@ -315,16 +315,16 @@ public class StrUtils
       return "0";
     }
 
-    string flag = string.Empty;
+    string sign = string.Empty;
     float resf = fbig - fsmall;
     if (fbig > fsmall)
     {
-      flag = "+";
+      sign = "+";
     }
     else
     {
       resf = Mathf.Abs(resf);
-      flag = "-";
+      sign = "-";
     }
     // addf lifts values stored just under a decimal, so 0.29999 becomes 0.30099 and writes as
     // "0.3".
@@ -362,25 +362,24 @@ public class StrUtils
     {
       res = s;
     }
-    return bshow ? flag + res : res;
+    return bshow ? sign + res : res;
   }
 
   ///替换字符串
   public static string replaceStr(string des, string replaceDes)
   {
-    List<string> listList = new List<string>();
+    List<string> placeholders = new List<string>();
     // The lazy pattern matches the shortest {...}, so "{a}{b}" yields "{a}" first.
     string regPattern = "\\{.*?\\}";
     Regex reg = new Regex(regPattern, RegexOptions.IgnoreCase);
     MatchCollection matches = reg.Matches(des);
-    matches = reg.Matches(des);
     foreach (Match match in matches)
     {
-      listList.Add(match.Value.ToString());
+      placeholders.Add(match.Value);
     }
     // Only the first placeholder's text is replaced, but at every place it occurs. With no
-    // placeholder, listList[0] throws.
-    des = des.Replace(listList[0], replaceDes);
+    // placeholder, placeholders[0] throws.
+    des = des.Replace(placeholders[0], replaceDes);
     return des;
   }
 

@@ -26,7 +26,7 @@ public class TextUtils : MonoBehaviour
     {
       if (font.name == "Arial")
       {
-        defaultFont = font as Font;
+        defaultFont = font;
         break;
       }
     }
@@ -50,7 +50,7 @@ public class TextUtils : MonoBehaviour
     // updates it instead of adding another.
     if (text == null)
       return;
-    RectTransform _textTransform = text.GetComponent<RectTransform>() as RectTransform;
+    RectTransform _textTransform = text.GetComponent<RectTransform>();
     Vector2 _anchor = Text.GetTextAnchorPivot(text.alignment);
     Vector2 _textSize = _textTransform.sizeDelta;
     ContentSizeFitter _fitter = text.GetComponent<ContentSizeFitter>();
@@ -123,15 +123,15 @@ public class TextUtils : MonoBehaviour
       }
       _linkOutline.effectColor = _outline.effectColor;
     }
-    Shadow _shodaw = text.gameObject.GetComponent<Shadow>();
-    if (_shodaw != null)
+    Shadow _shadow = text.gameObject.GetComponent<Shadow>();
+    if (_shadow != null)
     {
       Shadow _linkShadow = _img.gameObject.GetComponent<Shadow>();
       if (_linkShadow == null)
       {
         _linkShadow = _img.gameObject.AddComponent<Shadow>();
       }
-      _linkShadow.effectColor = _shodaw.effectColor;
+      _linkShadow.effectColor = _shadow.effectColor;
     }
   }
   /// <summary>

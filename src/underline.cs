@@ -47,11 +47,11 @@ public class underline : MonoBehaviour
         Debug.Log(textWidth);
         // Example: 120 px of text over a 10 px underscore gives 12 underscores; rounding may leave
         // the row slightly shorter or longer than the text.
-        int undeScore = (int)Mathf.Round(textWidth / underlineWidth);
-        Debug.Log(undeScore);
+        int underscoreCount = (int)Mathf.Round(textWidth / underlineWidth);
+        Debug.Log(underscoreCount);
         // Starts at 1 because the copy already holds one underscore; a result of zero still leaves
         // one.
-        for (int i = 1; i < undeScore; i++) {
+        for (int i = 1; i < underscoreCount; i++) {
             linkTextUnderline.text += "_";
         }
         // Adding the Button to the label itself makes the whole text area the click target.
