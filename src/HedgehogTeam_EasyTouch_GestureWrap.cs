@@ -174,8 +174,8 @@ public class HedgehogTeam_EasyTouch_GestureWrap {
 			HedgehogTeam.EasyTouch.Gesture gesture = (HedgehogTeam.EasyTouch.Gesture)LuaInterface.ToLua.CheckObject<HedgehogTeam.EasyTouch.Gesture>(L, 1);
 			// luaL_checkboolean raises a Lua error when slot 2 is not a boolean. A missing flag
 			// therefore fails instead of defaulting.
-			bool flag = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			UnityEngine.GameObject result = gesture.GetCurrentFirstPickedUIElement(flag);
+			bool isTwoFinger = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			UnityEngine.GameObject result = gesture.GetCurrentFirstPickedUIElement(isTwoFinger);
 			// PushSealed is used because GameObject is a sealed type. The same push is used for
 			// both picked-object helpers.
 			LuaInterface.ToLua.PushSealed(L, result);
@@ -191,8 +191,8 @@ public class HedgehogTeam_EasyTouch_GestureWrap {
 		try {
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			HedgehogTeam.EasyTouch.Gesture gesture = (HedgehogTeam.EasyTouch.Gesture)LuaInterface.ToLua.CheckObject<HedgehogTeam.EasyTouch.Gesture>(L, 1);
-			bool flag = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			UnityEngine.GameObject result = gesture.GetCurrentPickedObject(flag);
+			bool isTwoFinger = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			UnityEngine.GameObject result = gesture.GetCurrentPickedObject(isTwoFinger);
 			LuaInterface.ToLua.PushSealed(L, result);
 			return 1;
 		}
